@@ -38,7 +38,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
             if (step is TRFSpectrumMeasurementStep) // TRF measurement spectrum does not have selectable optics
                 return false; // as it is fixed to be Top + Excitation light
 
-            return base.IsOpticsSelectable();
+            return base.IsOpticsSelectable(stepId);
         }
 
         public override bool PreExecutionProtocolCheck(bool checkPlateBeforeExecution, List<PreExecutionInformation> errors)
