@@ -75,7 +75,9 @@ namespace Brimerel.MIP.Reader.Alpha.Domain.Example
             capability.GetCO2GasAtmosphereRangeAndDefault(out var co2, out var co2Min, out var co2Max);
             capability.GetDispenserPositionLabels(out var f1, out var l1, out var l2);
             capability.GetShakeTimingMaximumValues(out var durationMax, out var onTimeMax, out var offTimeMax);
-            Console.WriteLine($"Filters: wavelength {capability.GetFilterWavelengthRange().Minimum}-{capability.GetFilterWavelengthRange().Maximum} (default {capability.GetFilterDefaultWavelength()}), bandwidth {capability.GetFilterBandwidthRange().Minimum}-{capability.GetFilterBandwidthRange().Maximum} (default {capability.GetFilterDefaultBandwidth()}), technologies {string.Join(",", capability.GetFilterTechnologies())} (default {capability.GetDefaultFilterTechnology()})");
+            var wavelengths = capability.GetFilterWavelengthRange();
+            var bandwidths = capability.GetFilterBandwidthRange();
+            Console.WriteLine($"Filters: wavelength {wavelengths.Minimum}-{wavelengths.Maximum} (default {capability.GetFilterDefaultWavelength()}), bandwidth {bandwidths.Minimum}-{bandwidths.Maximum} (default {capability.GetFilterDefaultBandwidth()}), technologies {string.Join(",", capability.GetFilterTechnologies())} (default {capability.GetDefaultFilterTechnology()})");
             Console.WriteLine($"Temperature {temperature} cC ({temperatureMin}-{temperatureMax}); O2 {o2}% ({o2Min}-{o2Max}); CO2 {co2}% ({co2Min}-{co2Max})");
             Console.WriteLine($"Positions: {f1}/{l1}/{l2 ?? "-"}, available {string.Join(",", capability.GetAvailableDispenserPositions(1))}; shake maxima {durationMax}/{onTimeMax}/{offTimeMax}");
             Console.WriteLine($"Reports: {string.Join(",", capability.GetSupportedReportTypes())}");
