@@ -82,7 +82,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
                 case 1000:
                     return new List<uint> { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10 };
                 case 5000:
-                    return new List<uint> { 0, 5, 10 };
+                    return new List<uint> { 0, 5, 10, 15, 20, 25, 30, 35, 40, 45, 50 };
             }
 
             // An unsupported size throws a plain Exception instead of returning an empty list.

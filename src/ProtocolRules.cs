@@ -943,16 +943,14 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
         {
             var returnValue = true;
 
-            // Delay, ExcitationTime and IntegrationTime are all read with .Value, so this check
-            // requires all three to be set. A null in any of them throws InvalidOperationException
-            // instead of adding a validation error. GetSamplingTimeCs is more lenient and treats
-            // Delay as optional.
-            var excitationTime = step.ExcitationTime.Value;
+            // A time that is unset is not checked: GetSamplingTimeCs takes an unset delay as none,
+            // and unset excitation and integration times as the minimum sampling time.
+            var excitationTime = step.ExcitationTime;
             var excitationMin = CommonConst.ALPHA_FILTER_EXCITATION_TIME_MIN;
             var excitationMax = CommonConst.ALPHA_FILTER_EXCITATION_TIME_MAX;
             // The granularity check and the range checks are independent, so one value can get
             // both a centisecond error and a range error.
-            if (!IsValidInstrumentTimeValue(step.ExcitationTime.Value))
+            if (excitationTime.HasValue && !IsValidInstrumentTimeValue(excitationTime.Value))
             {
                 errors.Add(new ValidationError
                 {
@@ -989,10 +987,10 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
                 returnValue = false;
             }
             
-            var delay = step.Delay.Value;
+            var delay = step.Delay;
             var delayMin = CommonConst.ALPHA_FILTER_DELAY_TIME_MIN;
             var delayMax = CommonConst.ALPHA_FILTER_DELAY_TIME_MAX;
-            if (!IsValidInstrumentTimeValue(step.Delay.Value))
+            if (delay.HasValue && !IsValidInstrumentTimeValue(delay.Value))
             {
                 errors.Add(new ValidationError
                 {
@@ -1029,10 +1027,10 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
                 returnValue = false;
             }
 
-            var aquisitionTime = step.IntegrationTime.Value;
+            var aquisitionTime = step.IntegrationTime;
             var aquisitionMin = CommonConst.ALPHA_FILTER_INTEGRATION_TIME_MIN;
             var aquisitionMax = CommonConst.ALPHA_FILTER_INTEGRATION_TIME_MAX;
-            if (!IsValidInstrumentTimeValue(step.IntegrationTime.Value))
+            if (aquisitionTime.HasValue && !IsValidInstrumentTimeValue(aquisitionTime.Value))
             {
                 errors.Add(new ValidationError
                 {

@@ -1,6 +1,7 @@
 namespace Brimerel.MIP.Reader.Alpha.Domain.Tests
 {
     using System;
+    using System.Linq;
     using Brimerel.MIP.Platform.Domain;
     using Xunit;
 
@@ -19,6 +20,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain.Tests
                 Assert.Contains(capability.GetDefaultPullbackVolume(size), capability.GetDispencerPullbackVolumes(size));
             }
 
+            Assert.Equal(capability.GetDispencerPullbackVolumes(1000).Select(volume => volume * 5), capability.GetDispencerPullbackVolumes(5000));
             Assert.Throws<Exception>(() => capability.GetDispencerPullbackVolumes(2000));
             Assert.Throws<Exception>(() => capability.GetDefaultPullbackVolume(2000));
             Assert.False(capability.GetDispensingVolumeRangeFromSyringeSize(2000, out var min, out var max));

@@ -109,6 +109,18 @@ namespace Brimerel.MIP.Reader.Alpha.Domain.Tests
             Assert.Equal((property, message), (error.Property, error.Message));
         }
 
+        [Fact]
+        public void AlphaTimingsLeftUnsetAreNotChecked()
+        {
+            var host = new Host();
+            var step = host.Add<AlphaFilterMeasurementStep>(StepType.AlphaFilter);
+
+            step.Delay = null;
+            Assert.Empty(host.Validate(step));
+            step.ExcitationTime = step.IntegrationTime = null;
+            Assert.Empty(host.Validate(step));
+        }
+
         [Theory]
         [InlineData(true, 0, null)]
         [InlineData(false, 0, NoFilters)]
