@@ -172,7 +172,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
             switch (step.Type)
             {
                 case StepType.TRFFilterMeasurement:
-                    InitializeTfrEmissionFilter(step as TRFFilterMeasurementStep);
+                    InitializeTRFEmissionFilter(step as TRFFilterMeasurementStep);
                     break;
                 case StepType.AlphaFilterMeasurement:
                     InitializeAlphaFilters(step as AlphaFilterMeasurementStep);
@@ -1027,10 +1027,10 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
                 returnValue = false;
             }
 
-            var aquisitionTime = step.IntegrationTime;
-            var aquisitionMin = CommonConst.ALPHA_FILTER_INTEGRATION_TIME_MIN;
-            var aquisitionMax = CommonConst.ALPHA_FILTER_INTEGRATION_TIME_MAX;
-            if (aquisitionTime.HasValue && !IsValidInstrumentTimeValue(aquisitionTime.Value))
+            var integrationTime = step.IntegrationTime;
+            var integrationMin = CommonConst.ALPHA_FILTER_INTEGRATION_TIME_MIN;
+            var integrationMax = CommonConst.ALPHA_FILTER_INTEGRATION_TIME_MAX;
+            if (integrationTime.HasValue && !IsValidInstrumentTimeValue(integrationTime.Value))
             {
                 errors.Add(new ValidationError
                 {
@@ -1042,26 +1042,26 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
                 });
                 returnValue = false;
             }
-            if (aquisitionTime < aquisitionMin)
+            if (integrationTime < integrationMin)
             {
                 errors.Add(new ValidationError
                 {
                     Category = ValidationErrorCategory.Config,
                     Severity = Severity.Error,
                     Property = "IntegrationTime",
-                    Message = string.Format(Resources.VarioskanLux_Domain.ProtocolRules_DurationMillisecondsBelowMin, aquisitionMin.TotalMilliseconds),
+                    Message = string.Format(Resources.VarioskanLux_Domain.ProtocolRules_DurationMillisecondsBelowMin, integrationMin.TotalMilliseconds),
                     StepId = step.Id
                 });
                 returnValue = false;
             }
-            if (aquisitionTime > aquisitionMax)
+            if (integrationTime > integrationMax)
             {
                 errors.Add(new ValidationError
                 {
                     Category = ValidationErrorCategory.Config,
                     Severity = Severity.Error,
                     Property = "IntegrationTime",
-                    Message = string.Format(Resources.VarioskanLux_Domain.ProtocolRules_DurationMillisecondsAboveMax, aquisitionMax.TotalMilliseconds),
+                    Message = string.Format(Resources.VarioskanLux_Domain.ProtocolRules_DurationMillisecondsAboveMax, integrationMax.TotalMilliseconds),
                     StepId = step.Id
                 });
                 returnValue = false;
@@ -1148,12 +1148,12 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
                 return;
             }
             // A filter without a bandwidth is copied with bandwidth 0. Each call creates a new Id.
-            var alphaFitler = new AlphaFilter { Id = Guid.NewGuid(), FilterPosition = filter.Position, Wavelength = filter.Wavelength, Bandwidth = filter.Bandwidth.GetValueOrDefault(0), Name = filter.Name };
+            var alphaFilter = new AlphaFilter { Id = Guid.NewGuid(), FilterPosition = filter.Position, Wavelength = filter.Wavelength, Bandwidth = filter.Bandwidth.GetValueOrDefault(0), Name = filter.Name };
             // Any existing filter list is replaced by a list holding just this one filter.
-            step.Filters = new List<AlphaFilter> { alphaFitler };
+            step.Filters = new List<AlphaFilter> { alphaFilter };
         }
 
-        private void InitializeTfrEmissionFilter(TRFFilterMeasurementStep step)
+        private void InitializeTRFEmissionFilter(TRFFilterMeasurementStep step)
         {
             // Only the first existing pair is changed; no pairs are created here. A step created
             // without pairs keeps an empty or null list, and ValidateTRFFilterStepFilters later
