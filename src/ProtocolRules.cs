@@ -253,8 +253,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
 
         protected override TimeSpan GetMaxSamplingTime(MeasurementStep step)
         {
-            var type = step.Type;
-            switch (type)
+            switch (step.Type)
             {
                 case StepType.PhotometricMultiWavelengthMeasurement:
                     return CommonConst.PHOTOMETRIC_MULTIWL_SAMPLING_TIME_MAX;
@@ -317,8 +316,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
 
         protected override TimeSpan GetMinSamplingTime(MeasurementStep step)
         {
-            var type = step.Type;
-            switch (type)
+            switch (step.Type)
             {
                 case StepType.PhotometricMultiWavelengthMeasurement:
                     return CommonConst.PHOTOMETRIC_MULTIWL_SAMPLING_TIME_MIN;
@@ -417,8 +415,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
 
         protected override TimeSpan GetMaxLagTime(MeasurementStep step)
         {
-            var type = step.Type;
-            switch (type)
+            switch (step.Type)
             {
                 case StepType.PhotometricMultiWavelengthMeasurement:
                     return CommonConst.PHOTOMETRIC_MULTIWL_LAG_TIME_MAX;
@@ -472,8 +469,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
 
         protected override TimeSpan GetMinLagTime(MeasurementStep step)
         {
-            var type = step.Type;
-            switch (type)
+            switch (step.Type)
             {
                 case StepType.PhotometricMultiWavelengthMeasurement:
                     return CommonConst.PHOTOMETRIC_MULTIWL_LAG_TIME_MIN;
@@ -531,8 +527,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
 
         protected override TimeSpan GetMaxStepDuration(MeasurementStep step)
         {
-            var type = step.Type;
-            switch (type)
+            switch (step.Type)
             {
                 case StepType.PhotometricMultiWavelengthMeasurement:
                     return CommonConst.PHOTOMETRIC_MULTIWL_DURATION_MAX;
@@ -587,8 +582,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
 
         protected override TimeSpan GetMinStepDuration(MeasurementStep step)
         {
-            var type = step.Type;
-            switch (type)
+            switch (step.Type)
             {
                 case StepType.PhotometricMultiWavelengthMeasurement:
                     return CommonConst.PHOTOMETRIC_MULTIWL_DURATION_MIN;
@@ -835,13 +829,11 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
 
         private bool ValidateTRFEmissionFiltersAgainstInstrument(TRFFilterMeasurementStep step, List<ValidationError> errors)
         {
-            var filterPairs = step.Filters;
-
             var instrumentFilters = CurrentSession.Instrument.GetFilters(InstrumentModuleType.FluorometricEmissionSideEquipment, FilterContainerType.ReadHead);
             // Only the first pair whose emission filter matches no read-head filter on the
             // instrument is reported. A step with several unknown filters gets one error, and the
             // next one shows up after the first is corrected.
-            var failedFilter = filterPairs.FirstOrDefault(filterPair =>
+            var failedFilter = step.Filters.FirstOrDefault(filterPair =>
             {
                 return !instrumentFilters.Any(instrumentFilter => filterPair.EmissionFilter.IsCorresponding(instrumentFilter));
             });
@@ -910,25 +902,22 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
 
         private bool ValidateLuminometricFiltersAgainstInstrument(LuminometricMeasurementStep step, List<ValidationError> errors)
         {
-            var filterPairs = step.Filters;
-
             var instrumentFilters = CurrentSession.Instrument.GetFilters(InstrumentModuleType.FluorometricEmissionSideEquipment, FilterContainerType.ReadHead);
             // As with TRF, only the first filter that has no match among the instrument's
             // read-head filters is reported.
-            var failedFilter = filterPairs.FirstOrDefault(filter =>
+            var failedFilter = step.Filters.FirstOrDefault(filter =>
             {
                 return !instrumentFilters.Any(instrumentFilter => filter.IsCorresponding(instrumentFilter));
             });
 
             if (failedFilter != null)
             {
-                var filter = failedFilter;
                 errors.Add(new ValidationError
                 {
                     Category = ValidationErrorCategory.Config,
                     Severity = Severity.Error,
                     Property = "Filters",
-                    Message = string.Format(VarioskanFlash.Domain.Resources.VarioskanFlash_Domain.RulesErrorInvalidLuminometricFilter, filter.Name, filter.FilterPosition, filter.Wavelength, filter.Bandwidth),
+                    Message = string.Format(VarioskanFlash.Domain.Resources.VarioskanFlash_Domain.RulesErrorInvalidLuminometricFilter, failedFilter.Name, failedFilter.FilterPosition, failedFilter.Wavelength, failedFilter.Bandwidth),
                     StepId = step.Id
                 });
             }
@@ -1112,25 +1101,22 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
 
         private bool ValidateAlphaFiltersAgainstInstrument(AlphaFilterMeasurementStep step, List<ValidationError> errors)
         {
-            var filterPairs = step.Filters;
-
             var instrumentFilters = CurrentSession.Instrument.GetFilters(InstrumentModuleType.FluorometricEmissionSideEquipment, FilterContainerType.ReadHead);
             // Only the first alpha filter without a matching read-head filter is reported. A
             // second unknown filter is reported once the first is fixed.
-            var failedFilter = filterPairs.FirstOrDefault(filter =>
+            var failedFilter = step.Filters.FirstOrDefault(filter =>
             {
                 return !instrumentFilters.Any(instrumentFilter => filter.IsCorresponding(instrumentFilter));
             });
 
             if (failedFilter != null)
             {
-                var filter = failedFilter;
                 errors.Add(new ValidationError
                 {
                     Category = ValidationErrorCategory.Config,
                     Severity = Severity.Error,
                     Property = "Filters",
-                    Message = string.Format(VarioskanFlash.Domain.Resources.VarioskanFlash_Domain.RulesErrorInvalidLuminometricFilter, filter.Name, filter.FilterPosition, filter.Wavelength, filter.Bandwidth),
+                    Message = string.Format(VarioskanFlash.Domain.Resources.VarioskanFlash_Domain.RulesErrorInvalidLuminometricFilter, failedFilter.Name, failedFilter.FilterPosition, failedFilter.Wavelength, failedFilter.Bandwidth),
                     StepId = step.Id
                 });
             }
