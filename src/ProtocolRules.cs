@@ -690,7 +690,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
                 });
                 returnValue = false;
             }
-            else if (step.Filters.Count > 5)
+            else if (step.Filters.Count > CommonConst.TRF_FILTER_MAX_NUMBER_OF_WAVELENGTHS)
             {
                 // we must do this check as well
                 errors.Add(new ValidationError
@@ -698,7 +698,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
                     Category = ValidationErrorCategory.Config,
                     Severity = Severity.Error,
                     Property = "Filters",
-                    Message = string.Format(VarioskanFlash.Domain.Resources.VarioskanFlash_Domain.RulesErrorTooManyWavelengths, 5),
+                    Message = string.Format(VarioskanFlash.Domain.Resources.VarioskanFlash_Domain.RulesErrorTooManyWavelengths, CommonConst.TRF_FILTER_MAX_NUMBER_OF_WAVELENGTHS),
                     StepId = step.Id
                 });
                 returnValue = false;
@@ -725,7 +725,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
         {
             var returnValue = true;
 
-            var minDelay = 0;
+            var minDelay = CommonConst.TRF_FILTER_DELAY_TIME_MIN_MICROSECONDS;
             // Each limit is checked separately, so one value can produce several errors, and the
             // combined-limit error below can appear as well.
             if (delay < minDelay)
@@ -741,7 +741,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
                 returnValue = false;
             }
 
-            var maxDelay = 1400;
+            var maxDelay = CommonConst.TRF_FILTER_DELAY_TIME_MAX_MICROSECONDS;
             if (delay > maxDelay)
             {
                 errors.Add(new ValidationError
@@ -756,7 +756,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
             }
 
 
-            var minIntegration = 10;
+            var minIntegration = CommonConst.TRF_FILTER_INTEGRATION_TIME_MIN_MICROSECONDS;
             if (integration < minIntegration)
             {
                 errors.Add(new ValidationError
@@ -770,7 +770,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
                 returnValue = false;
             }
 
-            var maxIntegration = 2200;
+            var maxIntegration = CommonConst.TRF_FILTER_INTEGRATION_TIME_MAX_MICROSECONDS;
             if (integration > maxIntegration)
             {
                 errors.Add(new ValidationError
@@ -787,14 +787,14 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
             // The combined limit is tighter than the two separate maxima, which add up to 3600. A
             // delay of 1000 and an integration of 1500 each pass on their own, but their sum of
             // 2500 is rejected here.
-            if (delay + integration > 2400)
+            if (delay + integration > CommonConst.TRF_DELAY_PLUS_INTEGRATION_MAX_MICROS)
             {
                 errors.Add(new ValidationError
                 {
                     Category = ValidationErrorCategory.Config,
                     Severity = Severity.Error,
                     Property = "Filters",
-                    Message = string.Format(VarioskanFlash.Domain.Resources.VarioskanFlash_Domain.RulesErrorTRFDelayAndIntegrationTooLong, 2400),
+                    Message = string.Format(VarioskanFlash.Domain.Resources.VarioskanFlash_Domain.RulesErrorTRFDelayAndIntegrationTooLong, CommonConst.TRF_DELAY_PLUS_INTEGRATION_MAX_MICROS),
                     StepId = step.Id
                 });
 
@@ -880,14 +880,14 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
                 });
                 returnValue = false;
             }
-            else if (step.Filters.Count > 5)
+            else if (step.Filters.Count > CommonConst.LUMINOMETRIC_FILTER_MAX_NUMBER_OF_WAVELENGTHS)
             {
                 errors.Add(new ValidationError
                 {
                     Category = ValidationErrorCategory.Config,
                     Severity = Severity.Error,
                     Property = "Filters",
-                    Message = string.Format(VarioskanFlash.Domain.Resources.VarioskanFlash_Domain.RulesErrorTooManyWavelengths, 5),
+                    Message = string.Format(VarioskanFlash.Domain.Resources.VarioskanFlash_Domain.RulesErrorTooManyWavelengths, CommonConst.LUMINOMETRIC_FILTER_MAX_NUMBER_OF_WAVELENGTHS),
                     StepId = step.Id
                 });
                 returnValue = false;
@@ -1079,14 +1079,14 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
                 });
                 returnValue = false;
             }
-            else if (step.Filters.Count > 5)
+            else if (step.Filters.Count > CommonConst.ALPHA_FILTER_MAX_NUMBER_OF_WAVELENGTHS)
             {
                 errors.Add(new ValidationError
                 {
                     Category = ValidationErrorCategory.Config,
                     Severity = Severity.Error,
                     Property = "Filters",
-                    Message = string.Format(VarioskanFlash.Domain.Resources.VarioskanFlash_Domain.RulesErrorTooManyWavelengths, 5),
+                    Message = string.Format(VarioskanFlash.Domain.Resources.VarioskanFlash_Domain.RulesErrorTooManyWavelengths, CommonConst.ALPHA_FILTER_MAX_NUMBER_OF_WAVELENGTHS),
                     StepId = step.Id
                 });
                 returnValue = false;
