@@ -48,9 +48,9 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
         {
             // The values are in hundredths of a degree Celsius: a default of 200 is 2.00 °C, and
             // the range is 1.00 to 4.50 °C.
-            defaultValue = 200;
-            min = 100;
-            max = 450;
+            defaultValue = CommonConst.DEFAULT_MONITORING_TEMPERATURE_CENTICELSIUS;
+            min = CommonConst.MINIMUM_MONITORING_TEMPERATURE_CENTICELSIUS;
+            max = CommonConst.MAXIMUM_MONITORING_TEMPERATURE_CENTICELSIUS;
             return true;
         }
 
@@ -62,7 +62,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
         {
             // Only these two syringe sizes are supported, and the pullback and default-pullback
             // lookups below throw for any other size.
-            return new List<uint> { 1000, 5000 };
+            return new List<uint> { CommonConst.SYRINGE_1000, CommonConst.SYRINGE_5000 };
         }
 
         /// <summary>
@@ -79,9 +79,9 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
             // scales with the size of its syringe.
             switch (syringeSize)
             {
-                case 1000:
+                case CommonConst.SYRINGE_1000:
                     return new List<uint> { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10 };
-                case 5000:
+                case CommonConst.SYRINGE_5000:
                     return new List<uint> { 0, 5, 10, 15, 20, 25, 30, 35, 40, 45, 50 };
             }
 
@@ -101,9 +101,9 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
             // returned by GetDispencerPullbackVolumes.
             switch (syringeSize)
             {
-                case 1000:
+                case CommonConst.SYRINGE_1000:
                     return 2;
-                case 5000:
+                case CommonConst.SYRINGE_5000:
                     return 5;
             }
 
@@ -123,10 +123,10 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
         {
             // Priming volumes use steps of 100 within 100 to 5000. Standard priming defaults to
             // 1500 and emptying the dispenser defaults to 800.
-            min = 100;
-            max = 5000;
-            defaultValue = prime ? (uint)1500 : 800;
-            stepSize = 100;
+            min = CommonConst.PRIMING_VOLUME_MIN_MICROLITER;
+            max = CommonConst.PRIMING_VOLUME_MAX_MICROLITER;
+            defaultValue = prime ? CommonConst.PRIMING_VOLUME_DEFAULT_MICROLITER : CommonConst.EMPTY_VOLUME_DEFAULT_MICROLITER;
+            stepSize = CommonConst.PRIMING_VOLUME_INCREMENT;
             return true;
         }
 
@@ -267,7 +267,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
         public override string GetInstrumentStringValidationRegexp()
         {
             // characters 0x20- 0x25, 0x27-0x7E (no invalid filter name characters)
-            return "^[\\x20-\\x25\\x27-\\x7E]+$";
+            return CommonConst.INSTRUMENT_STRING_VALIDATION_REGEXP;
         }
 
         /// <summary>
@@ -290,9 +290,9 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
         /// </returns>
         public override bool GetO2GasAtmosphereRangeAndDefault(out double defaultValue, out double min, out double max)
         {
-            defaultValue = 21;
-            min = 1;
-            max = 21;
+            defaultValue = CommonConst.O2_GAS_ATMOSPHERE_DEFAULT;
+            min = CommonConst.O2_GAS_ATMOSPHERE_MIN;
+            max = CommonConst.O2_GAS_ATMOSPHERE_MAX;
             return true;
         }
 
@@ -307,9 +307,9 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
         /// </returns>
         public override bool GetCO2GasAtmosphereRangeAndDefault(out double defaultValue, out double min, out double max)
         {
-            defaultValue = 5;
-            min = 0.1;
-            max = 15;
+            defaultValue = CommonConst.CO2_GAS_ATMOSPHERE_DEFAULT;
+            min = CommonConst.CO2_GAS_ATMOSPHERE_MIN;
+            max = CommonConst.CO2_GAS_ATMOSPHERE_MAX;
             return true;
         }
 

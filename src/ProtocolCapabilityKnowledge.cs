@@ -52,7 +52,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
         /// <value>
         /// The well interval ms minimum.
         /// </value>
-        public int WellIntervalMsMin => 10;
+        public int WellIntervalMsMin => CommonConst.MINIMUM_WELL_INTERVAL_MILLISECONDS;
 
         /// <summary>
         /// Gets the well interval ms maximum.
@@ -60,7 +60,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
         /// <value>
         /// The well interval ms maximum.
         /// </value>
-        public int WellIntervalMsMax => 60000;
+        public int WellIntervalMsMax => CommonConst.MAXIMUM_WELL_INTERVAL_MILLISECONDS;
 
         /// <summary>
         /// Gets the well interval ms default.
@@ -68,7 +68,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
         /// <value>
         /// The well interval ms default.
         /// </value>
-        public int WellIntervalMsDefault => 10;
+        public int WellIntervalMsDefault => CommonConst.DEFAULT_WELL_INTERVAL_MILLISECONDS;
 
         /// <summary>
         /// Gets the well interval ms step.
@@ -76,7 +76,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
         /// <value>
         /// The well interval ms step.
         /// </value>
-        public int WellIntervalMsStep => 10;
+        public int WellIntervalMsStep => CommonConst.WELL_INTERVAL_STEP_MILLISECONDS;
 
         /// <summary>
         /// Gets a value indicating whether measurement sampling is adjustable.
@@ -148,7 +148,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
         /// <value>
         /// The default shake speed for shaking.
         /// </value>
-        public int DefaultShakeSpeedRPM => 600;
+        public int DefaultShakeSpeedRPM => CommonConst.DEFAULT_SHAKING_FREQUENCY_RPM;
 
         /// <summary>
         /// Gets a value indicating whether the shake force is selectable.
@@ -185,7 +185,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
         /// <value>
         /// The well maximum fill limit.
         /// </value>
-        public uint WellMaxFillLimit => 80;
+        public uint WellMaxFillLimit => CommonConst.DISPENSING_WELL_VOLUME_LIMIT_PERCENT;
 
         /// <summary>
         /// Gets a value indicating whether this instrument has filter pairs for filter measurement.
