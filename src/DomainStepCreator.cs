@@ -33,7 +33,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
                         ShakeEnd = ShakeEndType.EndTime,
                         OnTime = CommonConst.SHAKE_ON_TIME_DEFAULT,
                         OffTime = CommonConst.SHAKE_OFF_TIME_DEFAULT,
-                        Frequency = 600,
+                        Frequency = CommonConst.DEFAULT_SHAKING_FREQUENCY_RPM,
                         Force = Reader.Domain.ShakingForce.Two
                     };
                     break;
@@ -44,12 +44,12 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
                     {
                         Id = Guid.NewGuid(),
                         Name = name,
-                        LoopCount = 10,
+                        LoopCount = CommonConst.DEFAULT_KINETIC_LOOP_COUNT,
                         IterationInterval = CommonConst.DEFAULT_KINETIC_INTERVAL,
                         TotalDuration = CommonConst.GENERAL_STEP_DEFAULT_DURATION,
                         BackGroundShake = false,
                         IsContinuousShake = true,
-                        ShakeFrequency = 600,
+                        ShakeFrequency = CommonConst.DEFAULT_SHAKING_FREQUENCY_RPM,
                         ShakeForce = Reader.Domain.ShakingForce.Two,
                         ShakeOnTime = CommonConst.SHAKE_ON_TIME_DEFAULT,
                         ShakeOffTime = CommonConst.SHAKE_OFF_TIME_DEFAULT
@@ -85,8 +85,8 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
                     protocolStep.As<FluorometricMultiWLMeasurementStep>().Wavelengths.Add(new FluorometricWavelengthPair
                     {
                         Id = Guid.NewGuid(),
-                        ExcitationWavelength = 485,
-                        EmissionWavelength = 520
+                        ExcitationWavelength = CommonConst.FLUOROMETRIC_MULTIWL_EXCITATION_DEFAULT_NM_UI,
+                        EmissionWavelength = CommonConst.FLUOROMETRIC_MULTIWL_EMISSION_DEFAULT_NM_UI
                     });
                     break;
                 case StepType.FluoromSpectraMeas:
@@ -100,10 +100,10 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
                         KineticCount = 1,
                         SamplingTime = CommonConst.FLUOROMETRIC_SPECTRUM_SAMPLING_TIME_DEFAULT,
                         FixedWavelengthType = WavelengthType.Emission,
-                        FixedWavelength = 450,
-                        StartWavelength = 470,
-                        EndWavelength = 600,
-                        StepSize = 1,
+                        FixedWavelength = CommonConst.FLUOROMETRIC_SPECTRUM_DEFAULT_FIXED_WAVELENGTH_NM,
+                        StartWavelength = CommonConst.FLUOROMETRIC_SPECTRUM_WAVELENGTH_DEFAULT_START_MIN_NM,
+                        EndWavelength = CommonConst.FLUOROMETRIC_SPECTRUM_WAVELENGTH_DEFAULT_END_MIN_NM,
+                        StepSize = CommonConst.FLUOROMETRIC_SPECTRUM_WAVELENGTH_STEP_DEFAULT_NM,
                         ExcitationBandwidth = BandwidthSelection.Bw10,
                         DynamicRange = DynamicRangeType.Normal,
                         Reading = ReadingType.EndPoint
@@ -132,9 +132,9 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
                         Name = name,
                         MeasureGroupSize = measureGroupSize,
                         KineticCount = 1,
-                        StartWavelength = 500,
-                        EndWavelength = 670,
-                        StepSize = 1,
+                        StartWavelength = CommonConst.LUMINOMETRIC_SPECTRUM_EMISSION_START_DEFAULT_NM,
+                        EndWavelength = CommonConst.LUMINOMETRIC_SPECTRUM_EMISSION_END_DEFAULT_NM,
+                        StepSize = CommonConst.LUMINOMETRIC_SPECTRUM_EMISSION_STEP_DEFAULT_NM,
                         SamplingTime = CommonConst.LUMINOMETRIC_SPECTRUM_SAMPLING_TIME_DEFAULT
                     };
                     break;
@@ -153,7 +153,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
                     protocolStep.As<PhotometricMultiWavelengthMeasurementStep>().Wavelengths.Add(new PhotometricWavelength()
                     {
                         Id = Guid.NewGuid(),
-                        Wavelength = 260
+                        Wavelength = CommonConst.PHOTOMETRIC_MULTIWL_EXCITATION_DEFAULT_NM_UI
                     });
                     break;
                 case StepType.PhotomSpectraMeas:
@@ -165,9 +165,9 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
                         Name = name,
                         MeasureGroupSize = measureGroupSize,
                         KineticCount = 1,
-                        StartWavelength = 300,
-                        EndWavelength = 800,
-                        StepSize = 1,
+                        StartWavelength = CommonConst.PHOTOMETRIC_SPECTRUM_EXCITATION_START_DEFAULT_NM,
+                        EndWavelength = CommonConst.PHOTOMETRIC_SPECTRUM_EXCITATION_END_DEFAULT_NM,
+                        StepSize = CommonConst.PHOTOMETRIC_SPECTRUM_EXCITATION_STEP_DEFAULT_NM,
                         SamplingTime = CommonConst.PHOTOMETRIC_SPECTRUM_SAMPLING_TIME_DEFAULT
                     };
                     break;
@@ -194,8 +194,8 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
                     };
                     break;
                 case StepType.TRFSpectrum:
-                    // The TRF spectrum uses delay 200 and integration 1000 written directly here
-                    // rather than the TRF filter-pair constants.
+                    // The TRF spectrum takes its delay of 200 and integration of 1000 from the TRF
+                    // spectrum constants rather than the TRF filter-pair ones.
                     protocolStep = new TRFSpectrumMeasurementStep()
                     {
                         Id = Guid.NewGuid(),
@@ -205,12 +205,12 @@ namespace Brimerel.MIP.Reader.Alpha.Domain
                         SamplingTime = CommonConst.TRF_SPECTRUM_SAMPLING_TIME_DEFAULT,
                         Reading = ReadingType.EndPoint,
                         FixedWavelengthType = WavelengthType.Emission,
-                        FixedWavelength = 340,
-                        StartWavelength = 550,
-                        EndWavelength = 660,
-                        StepSize = 1,
-                        Delay = 200,
-                        Integration = 1000,
+                        FixedWavelength = CommonConst.TRF_SPECTRUM_DEFAULT_FIXED_WAVELENGTH_NM,
+                        StartWavelength = CommonConst.TRF_SPECTRUM_WAVELENGTH_DEFAULT_START_NM,
+                        EndWavelength = CommonConst.TRF_SPECTRUM_WAVELENGTH_DEFAULT_END_NM,
+                        StepSize = CommonConst.TRF_SPECTRUM_WAVELENGTH_STEP_DEFAULT_NM,
+                        Delay = CommonConst.TRF_SPECTRUM_DELAY_TIME_DEFAULT_MICROSECONDS,
+                        Integration = CommonConst.TRF_SPECTRUM_INTEGRATION_TIME_DEFAULT_MICROSECONDS,
                         DynamicRange = DynamicRangeType.Normal,
                         ExcitationBandwidth = BandwidthSelection.Auto
                     };
