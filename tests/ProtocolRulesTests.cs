@@ -102,7 +102,7 @@ namespace Brimerel.MIP.Reader.Alpha.Domain.Tests
         {
             var host = new Host();
             var step = host.Add<AlphaFilterMeasurementStep>(StepType.AlphaFilter);
-            typeof(AlphaFilterMeasurementStep).GetProperty(property).SetValue(step, (TimeSpan?)TimeSpan.FromMilliseconds(milliseconds));
+            typeof(AlphaFilterMeasurementStep).GetProperty(property).SetValue(step, TimeSpan.FromMilliseconds(milliseconds));
 
             var error = Assert.Single(host.Validate(step));
 
